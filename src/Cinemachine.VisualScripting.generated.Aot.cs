@@ -7,7 +7,7 @@ namespace Unity.VisualScripting.Generated.Aot
 	/// from removing them, because nothing else in the build calls them by name.
 	/// </summary>
 	[UnityEngine.Scripting.Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{
 		/// <summary>
 		/// Keeps inequality available for the POV component. The operator is declared on
