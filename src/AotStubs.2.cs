@@ -585,7 +585,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			stubInvoker.Invoke(null);
 		}
 		/// <summary>
-		/// This type has truth-test and equality stubs but no inequality stub in this class. A
+		/// This type has truth-test and equality stubs but no inequality stub in this file. A
 		/// graph that compares two instances with not-equal relies on the shared inequality invoker
 		/// instance created by the earlier stubs.
 		/// </summary>

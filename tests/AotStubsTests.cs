@@ -23,7 +23,7 @@ namespace Unity.VisualScripting.Generated.Aot.Tests
 
 		/// <summary>
 		/// Every stub named for the operator carries Preserve, calls that operator of Object, builds the
-		/// invoker of the operator's signature, calls its Invoke twice, and runs to its end.
+		/// invoker of the operator's signature, calls both of its Invoke shapes, and runs to its end.
 		/// </summary>
 		[Theory]
 		[InlineData("op_Implicit", typeof(StaticFunctionInvoker<Object, bool>))]
@@ -45,7 +45,7 @@ namespace Unity.VisualScripting.Generated.Aot.Tests
 				var called = CalledMethods(stub);
 				Assert.True(called.Contains(operatorMethod), stub.Name);
 				Assert.True(called.Any(method => method.IsConstructor && method.DeclaringType == invoker), stub.Name);
-				Assert.Equal(2, called.Count(method => method.Name == "Invoke" && method.DeclaringType == invoker));
+				Assert.Equal(2, called.Where(method => method.Name == "Invoke" && method.DeclaringType == invoker).Distinct().Count());
 				stub.Invoke(null, null);
 			}
 		}

@@ -26,6 +26,14 @@ namespace Unity.VisualScripting
 		{
 			return method?.Invoke(target, args);
 		}
+
+		/// <summary>
+		/// Calls the function with its typed argument, as Invoke with an argument list does.
+		/// </summary>
+		public object Invoke(object target, TParam0 arg0)
+		{
+			return Invoke(target, new object[] { arg0 });
+		}
 	}
 
 	/// <summary>
@@ -49,6 +57,14 @@ namespace Unity.VisualScripting
 		public object Invoke(object target, params object[] args)
 		{
 			return method?.Invoke(target, args);
+		}
+
+		/// <summary>
+		/// Calls the function with its typed arguments, as Invoke with an argument list does.
+		/// </summary>
+		public object Invoke(object target, TParam0 arg0, TParam1 arg1)
+		{
+			return Invoke(target, new object[] { arg0, arg1 });
 		}
 	}
 }
