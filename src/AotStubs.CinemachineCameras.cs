@@ -23,11 +23,11 @@ namespace Unity.VisualScripting.Generated.Aot {
             var temp1 = unused0 != unused1;
 
             // the type does not have static constructor, so unable to generate static constructor invocation
-            var temp2 = new StaticFunctionInvoker<UnityObject, UnityObject, bool>((System.Reflection.MethodInfo) null);
+            var temp2 = new StaticFunctionInvoker<UnityObject, UnityObject, bool>(null);
             // The invoker above is built with these exact type arguments, which makes that closed
             // generic type exist in compiled code. A static operator has no instance, so the
             // target passed here is null, followed by the two operands.
-            temp2.Invoke((object) null, unused0, unused1);
+            temp2.Invoke(null, unused0, unused1);
             // The one-argument form is referenced as well, so whichever Invoke shape a caller uses
             // on this instantiation is already compiled.
             temp2.Invoke(null);
@@ -49,10 +49,10 @@ namespace Unity.VisualScripting.Generated.Aot {
             var temp1 = (bool) unused0;
 
             // the type does not have static constructor, so unable to generate static constructor invocation
-            var temp2 = new StaticFunctionInvoker<UnityObject, bool>((System.Reflection.MethodInfo) null);
+            var temp2 = new StaticFunctionInvoker<UnityObject, bool>(null);
             // StaticFunctionInvoker<UnityObject, bool> is a different closed type from the
             // two-operand invoker, so it needs its own reference to be compiled.
-            temp2.Invoke((object) null, unused0);
+            temp2.Invoke(null, unused0);
             // Referenced for the same reason as in the comparison stubs: every Invoke shape on
             // this instantiation should already exist at runtime.
             temp2.Invoke(null);
@@ -72,11 +72,11 @@ namespace Unity.VisualScripting.Generated.Aot {
             var temp1 = unused0 == unused1;
 
             // the type does not have static constructor, so unable to generate static constructor invocation
-            var temp2 = new StaticFunctionInvoker<UnityObject, UnityObject, bool>((System.Reflection.MethodInfo) null);
+            var temp2 = new StaticFunctionInvoker<UnityObject, UnityObject, bool>(null);
             // This shares the StaticFunctionInvoker<UnityObject, UnityObject, bool> instantiation
             // with every equality and inequality stub in this class. Removing one stub does not
             // remove that type while another still references it.
-            temp2.Invoke((object) null, unused0, unused1);
+            temp2.Invoke(null, unused0, unused1);
             temp2.Invoke(null);
         }
 
@@ -92,8 +92,8 @@ namespace Unity.VisualScripting.Generated.Aot {
             var temp1 = unused0 != unused1;
 
             // the type does not have static constructor, so unable to generate static constructor invocation
-            var temp2 = new StaticFunctionInvoker<UnityObject, UnityObject, bool>((System.Reflection.MethodInfo) null);
-            temp2.Invoke((object) null, unused0, unused1);
+            var temp2 = new StaticFunctionInvoker<UnityObject, UnityObject, bool>(null);
+            temp2.Invoke(null, unused0, unused1);
             temp2.Invoke(null);
         }
 
@@ -108,8 +108,8 @@ namespace Unity.VisualScripting.Generated.Aot {
             var temp1 = (bool) unused0;
 
             // the type does not have static constructor, so unable to generate static constructor invocation
-            var temp2 = new StaticFunctionInvoker<UnityObject, bool>((System.Reflection.MethodInfo) null);
-            temp2.Invoke((object) null, unused0);
+            var temp2 = new StaticFunctionInvoker<UnityObject, bool>(null);
+            temp2.Invoke(null, unused0);
             temp2.Invoke(null);
         }
 
@@ -121,8 +121,8 @@ namespace Unity.VisualScripting.Generated.Aot {
             var temp1 = unused0 == unused1;
 
             // the type does not have static constructor, so unable to generate static constructor invocation
-            var temp2 = new StaticFunctionInvoker<UnityObject, UnityObject, bool>((System.Reflection.MethodInfo) null);
-            temp2.Invoke((object) null, unused0, unused1);
+            var temp2 = new StaticFunctionInvoker<UnityObject, UnityObject, bool>(null);
+            temp2.Invoke(null, unused0, unused1);
             temp2.Invoke(null);
         }
 
@@ -138,8 +138,8 @@ namespace Unity.VisualScripting.Generated.Aot {
             var temp1 = unused0 != unused1;
 
             // the type does not have static constructor, so unable to generate static constructor invocation
-            var temp2 = new StaticFunctionInvoker<UnityObject, UnityObject, bool>((System.Reflection.MethodInfo) null);
-            temp2.Invoke((object) null, unused0, unused1);
+            var temp2 = new StaticFunctionInvoker<UnityObject, UnityObject, bool>(null);
+            temp2.Invoke(null, unused0, unused1);
             temp2.Invoke(null);
         }
 
@@ -154,8 +154,8 @@ namespace Unity.VisualScripting.Generated.Aot {
             var temp1 = (bool) unused0;
 
             // the type does not have static constructor, so unable to generate static constructor invocation
-            var temp2 = new StaticFunctionInvoker<UnityObject, bool>((System.Reflection.MethodInfo) null);
-            temp2.Invoke((object) null, unused0);
+            var temp2 = new StaticFunctionInvoker<UnityObject, bool>(null);
+            temp2.Invoke(null, unused0);
             temp2.Invoke(null);
         }
 
@@ -167,8 +167,8 @@ namespace Unity.VisualScripting.Generated.Aot {
             var temp1 = unused0 == unused1;
 
             // the type does not have static constructor, so unable to generate static constructor invocation
-            var temp2 = new StaticFunctionInvoker<UnityObject, UnityObject, bool>((System.Reflection.MethodInfo) null);
-            temp2.Invoke((object) null, unused0, unused1);
+            var temp2 = new StaticFunctionInvoker<UnityObject, UnityObject, bool>(null);
+            temp2.Invoke(null, unused0, unused1);
             temp2.Invoke(null);
         }
 
@@ -180,8 +180,8 @@ namespace Unity.VisualScripting.Generated.Aot {
             var temp1 = unused0 != unused1;
 
             // the type does not have static constructor, so unable to generate static constructor invocation
-            var temp2 = new StaticFunctionInvoker<UnityObject, UnityObject, bool>((System.Reflection.MethodInfo) null);
-            temp2.Invoke((object) null, unused0, unused1);
+            var temp2 = new StaticFunctionInvoker<UnityObject, UnityObject, bool>(null);
+            temp2.Invoke(null, unused0, unused1);
             temp2.Invoke(null);
         }
 
@@ -196,8 +196,8 @@ namespace Unity.VisualScripting.Generated.Aot {
             var temp1 = (bool) unused0;
 
             // the type does not have static constructor, so unable to generate static constructor invocation
-            var temp2 = new StaticFunctionInvoker<UnityObject, bool>((System.Reflection.MethodInfo) null);
-            temp2.Invoke((object) null, unused0);
+            var temp2 = new StaticFunctionInvoker<UnityObject, bool>(null);
+            temp2.Invoke(null, unused0);
             temp2.Invoke(null);
         }
 
@@ -209,8 +209,8 @@ namespace Unity.VisualScripting.Generated.Aot {
             var temp1 = unused0 == unused1;
 
             // the type does not have static constructor, so unable to generate static constructor invocation
-            var temp2 = new StaticFunctionInvoker<UnityObject, UnityObject, bool>((System.Reflection.MethodInfo) null);
-            temp2.Invoke((object) null, unused0, unused1);
+            var temp2 = new StaticFunctionInvoker<UnityObject, UnityObject, bool>(null);
+            temp2.Invoke(null, unused0, unused1);
             temp2.Invoke(null);
         }
 
@@ -222,8 +222,8 @@ namespace Unity.VisualScripting.Generated.Aot {
             var temp1 = unused0 != unused1;
 
             // the type does not have static constructor, so unable to generate static constructor invocation
-            var temp2 = new StaticFunctionInvoker<UnityObject, UnityObject, bool>((System.Reflection.MethodInfo) null);
-            temp2.Invoke((object) null, unused0, unused1);
+            var temp2 = new StaticFunctionInvoker<UnityObject, UnityObject, bool>(null);
+            temp2.Invoke(null, unused0, unused1);
             temp2.Invoke(null);
         }
 
@@ -238,8 +238,8 @@ namespace Unity.VisualScripting.Generated.Aot {
             var temp1 = (bool) unused0;
 
             // the type does not have static constructor, so unable to generate static constructor invocation
-            var temp2 = new StaticFunctionInvoker<UnityObject, bool>((System.Reflection.MethodInfo) null);
-            temp2.Invoke((object) null, unused0);
+            var temp2 = new StaticFunctionInvoker<UnityObject, bool>(null);
+            temp2.Invoke(null, unused0);
             temp2.Invoke(null);
         }
 
@@ -251,8 +251,8 @@ namespace Unity.VisualScripting.Generated.Aot {
             var temp1 = unused0 == unused1;
 
             // the type does not have static constructor, so unable to generate static constructor invocation
-            var temp2 = new StaticFunctionInvoker<UnityObject, UnityObject, bool>((System.Reflection.MethodInfo) null);
-            temp2.Invoke((object) null, unused0, unused1);
+            var temp2 = new StaticFunctionInvoker<UnityObject, UnityObject, bool>(null);
+            temp2.Invoke(null, unused0, unused1);
             temp2.Invoke(null);
         }
 
@@ -264,8 +264,8 @@ namespace Unity.VisualScripting.Generated.Aot {
             var temp1 = unused0 != unused1;
 
             // the type does not have static constructor, so unable to generate static constructor invocation
-            var temp2 = new StaticFunctionInvoker<UnityObject, UnityObject, bool>((System.Reflection.MethodInfo) null);
-            temp2.Invoke((object) null, unused0, unused1);
+            var temp2 = new StaticFunctionInvoker<UnityObject, UnityObject, bool>(null);
+            temp2.Invoke(null, unused0, unused1);
             temp2.Invoke(null);
         }
 
@@ -280,8 +280,8 @@ namespace Unity.VisualScripting.Generated.Aot {
             var temp1 = (bool) unused0;
 
             // the type does not have static constructor, so unable to generate static constructor invocation
-            var temp2 = new StaticFunctionInvoker<UnityObject, bool>((System.Reflection.MethodInfo) null);
-            temp2.Invoke((object) null, unused0);
+            var temp2 = new StaticFunctionInvoker<UnityObject, bool>(null);
+            temp2.Invoke(null, unused0);
             temp2.Invoke(null);
         }
 
@@ -293,8 +293,8 @@ namespace Unity.VisualScripting.Generated.Aot {
             var temp1 = unused0 == unused1;
 
             // the type does not have static constructor, so unable to generate static constructor invocation
-            var temp2 = new StaticFunctionInvoker<UnityObject, UnityObject, bool>((System.Reflection.MethodInfo) null);
-            temp2.Invoke((object) null, unused0, unused1);
+            var temp2 = new StaticFunctionInvoker<UnityObject, UnityObject, bool>(null);
+            temp2.Invoke(null, unused0, unused1);
             temp2.Invoke(null);
         }
 
@@ -306,8 +306,8 @@ namespace Unity.VisualScripting.Generated.Aot {
             var temp1 = unused0 != unused1;
 
             // the type does not have static constructor, so unable to generate static constructor invocation
-            var temp2 = new StaticFunctionInvoker<UnityObject, UnityObject, bool>((System.Reflection.MethodInfo) null);
-            temp2.Invoke((object) null, unused0, unused1);
+            var temp2 = new StaticFunctionInvoker<UnityObject, UnityObject, bool>(null);
+            temp2.Invoke(null, unused0, unused1);
             temp2.Invoke(null);
         }
 
@@ -322,8 +322,8 @@ namespace Unity.VisualScripting.Generated.Aot {
             var temp1 = (bool) unused0;
 
             // the type does not have static constructor, so unable to generate static constructor invocation
-            var temp2 = new StaticFunctionInvoker<UnityObject, bool>((System.Reflection.MethodInfo) null);
-            temp2.Invoke((object) null, unused0);
+            var temp2 = new StaticFunctionInvoker<UnityObject, bool>(null);
+            temp2.Invoke(null, unused0);
             temp2.Invoke(null);
         }
 
@@ -335,8 +335,8 @@ namespace Unity.VisualScripting.Generated.Aot {
             var temp1 = unused0 == unused1;
 
             // the type does not have static constructor, so unable to generate static constructor invocation
-            var temp2 = new StaticFunctionInvoker<UnityObject, UnityObject, bool>((System.Reflection.MethodInfo) null);
-            temp2.Invoke((object) null, unused0, unused1);
+            var temp2 = new StaticFunctionInvoker<UnityObject, UnityObject, bool>(null);
+            temp2.Invoke(null, unused0, unused1);
             temp2.Invoke(null);
         }
 
@@ -348,8 +348,8 @@ namespace Unity.VisualScripting.Generated.Aot {
             var temp1 = unused0 != unused1;
 
             // the type does not have static constructor, so unable to generate static constructor invocation
-            var temp2 = new StaticFunctionInvoker<UnityObject, UnityObject, bool>((System.Reflection.MethodInfo) null);
-            temp2.Invoke((object) null, unused0, unused1);
+            var temp2 = new StaticFunctionInvoker<UnityObject, UnityObject, bool>(null);
+            temp2.Invoke(null, unused0, unused1);
             temp2.Invoke(null);
         }
 
@@ -364,8 +364,8 @@ namespace Unity.VisualScripting.Generated.Aot {
             var temp1 = (bool) unused0;
 
             // the type does not have static constructor, so unable to generate static constructor invocation
-            var temp2 = new StaticFunctionInvoker<UnityObject, bool>((System.Reflection.MethodInfo) null);
-            temp2.Invoke((object) null, unused0);
+            var temp2 = new StaticFunctionInvoker<UnityObject, bool>(null);
+            temp2.Invoke(null, unused0);
             temp2.Invoke(null);
         }
 
@@ -377,8 +377,8 @@ namespace Unity.VisualScripting.Generated.Aot {
             var temp1 = unused0 == unused1;
 
             // the type does not have static constructor, so unable to generate static constructor invocation
-            var temp2 = new StaticFunctionInvoker<UnityObject, UnityObject, bool>((System.Reflection.MethodInfo) null);
-            temp2.Invoke((object) null, unused0, unused1);
+            var temp2 = new StaticFunctionInvoker<UnityObject, UnityObject, bool>(null);
+            temp2.Invoke(null, unused0, unused1);
             temp2.Invoke(null);
         }
 
@@ -390,8 +390,8 @@ namespace Unity.VisualScripting.Generated.Aot {
             var temp1 = unused0 != unused1;
 
             // the type does not have static constructor, so unable to generate static constructor invocation
-            var temp2 = new StaticFunctionInvoker<UnityObject, UnityObject, bool>((System.Reflection.MethodInfo) null);
-            temp2.Invoke((object) null, unused0, unused1);
+            var temp2 = new StaticFunctionInvoker<UnityObject, UnityObject, bool>(null);
+            temp2.Invoke(null, unused0, unused1);
             temp2.Invoke(null);
         }
 
@@ -406,8 +406,8 @@ namespace Unity.VisualScripting.Generated.Aot {
             var temp1 = (bool) unused0;
 
             // the type does not have static constructor, so unable to generate static constructor invocation
-            var temp2 = new StaticFunctionInvoker<UnityObject, bool>((System.Reflection.MethodInfo) null);
-            temp2.Invoke((object) null, unused0);
+            var temp2 = new StaticFunctionInvoker<UnityObject, bool>(null);
+            temp2.Invoke(null, unused0);
             temp2.Invoke(null);
         }
 
@@ -419,8 +419,8 @@ namespace Unity.VisualScripting.Generated.Aot {
             var temp1 = unused0 == unused1;
 
             // the type does not have static constructor, so unable to generate static constructor invocation
-            var temp2 = new StaticFunctionInvoker<UnityObject, UnityObject, bool>((System.Reflection.MethodInfo) null);
-            temp2.Invoke((object) null, unused0, unused1);
+            var temp2 = new StaticFunctionInvoker<UnityObject, UnityObject, bool>(null);
+            temp2.Invoke(null, unused0, unused1);
             temp2.Invoke(null);
         }
 
@@ -432,8 +432,8 @@ namespace Unity.VisualScripting.Generated.Aot {
             var temp1 = unused0 != unused1;
 
             // the type does not have static constructor, so unable to generate static constructor invocation
-            var temp2 = new StaticFunctionInvoker<UnityObject, UnityObject, bool>((System.Reflection.MethodInfo) null);
-            temp2.Invoke((object) null, unused0, unused1);
+            var temp2 = new StaticFunctionInvoker<UnityObject, UnityObject, bool>(null);
+            temp2.Invoke(null, unused0, unused1);
             temp2.Invoke(null);
         }
 
@@ -448,8 +448,8 @@ namespace Unity.VisualScripting.Generated.Aot {
             var temp1 = (bool) unused0;
 
             // the type does not have static constructor, so unable to generate static constructor invocation
-            var temp2 = new StaticFunctionInvoker<UnityObject, bool>((System.Reflection.MethodInfo) null);
-            temp2.Invoke((object) null, unused0);
+            var temp2 = new StaticFunctionInvoker<UnityObject, bool>(null);
+            temp2.Invoke(null, unused0);
             temp2.Invoke(null);
         }
 
@@ -461,8 +461,8 @@ namespace Unity.VisualScripting.Generated.Aot {
             var temp1 = unused0 == unused1;
 
             // the type does not have static constructor, so unable to generate static constructor invocation
-            var temp2 = new StaticFunctionInvoker<UnityObject, UnityObject, bool>((System.Reflection.MethodInfo) null);
-            temp2.Invoke((object) null, unused0, unused1);
+            var temp2 = new StaticFunctionInvoker<UnityObject, UnityObject, bool>(null);
+            temp2.Invoke(null, unused0, unused1);
             temp2.Invoke(null);
         }
 
@@ -474,8 +474,8 @@ namespace Unity.VisualScripting.Generated.Aot {
             var temp1 = unused0 != unused1;
 
             // the type does not have static constructor, so unable to generate static constructor invocation
-            var temp2 = new StaticFunctionInvoker<UnityObject, UnityObject, bool>((System.Reflection.MethodInfo) null);
-            temp2.Invoke((object) null, unused0, unused1);
+            var temp2 = new StaticFunctionInvoker<UnityObject, UnityObject, bool>(null);
+            temp2.Invoke(null, unused0, unused1);
             temp2.Invoke(null);
         }
 
@@ -490,8 +490,8 @@ namespace Unity.VisualScripting.Generated.Aot {
             var temp1 = (bool) unused0;
 
             // the type does not have static constructor, so unable to generate static constructor invocation
-            var temp2 = new StaticFunctionInvoker<UnityObject, bool>((System.Reflection.MethodInfo) null);
-            temp2.Invoke((object) null, unused0);
+            var temp2 = new StaticFunctionInvoker<UnityObject, bool>(null);
+            temp2.Invoke(null, unused0);
             temp2.Invoke(null);
         }
 
@@ -503,8 +503,8 @@ namespace Unity.VisualScripting.Generated.Aot {
             var temp1 = unused0 == unused1;
 
             // the type does not have static constructor, so unable to generate static constructor invocation
-            var temp2 = new StaticFunctionInvoker<UnityObject, UnityObject, bool>((System.Reflection.MethodInfo) null);
-            temp2.Invoke((object) null, unused0, unused1);
+            var temp2 = new StaticFunctionInvoker<UnityObject, UnityObject, bool>(null);
+            temp2.Invoke(null, unused0, unused1);
             temp2.Invoke(null);
         }
 
@@ -516,8 +516,8 @@ namespace Unity.VisualScripting.Generated.Aot {
             var temp1 = unused0 != unused1;
 
             // the type does not have static constructor, so unable to generate static constructor invocation
-            var temp2 = new StaticFunctionInvoker<UnityObject, UnityObject, bool>((System.Reflection.MethodInfo) null);
-            temp2.Invoke((object) null, unused0, unused1);
+            var temp2 = new StaticFunctionInvoker<UnityObject, UnityObject, bool>(null);
+            temp2.Invoke(null, unused0, unused1);
             temp2.Invoke(null);
         }
 
@@ -531,8 +531,8 @@ namespace Unity.VisualScripting.Generated.Aot {
             var temp1 = (bool) unused0;
 
             // the type does not have static constructor, so unable to generate static constructor invocation
-            var temp2 = new StaticFunctionInvoker<UnityObject, bool>((System.Reflection.MethodInfo) null);
-            temp2.Invoke((object) null, unused0);
+            var temp2 = new StaticFunctionInvoker<UnityObject, bool>(null);
+            temp2.Invoke(null, unused0);
             temp2.Invoke(null);
         }
 
@@ -544,8 +544,8 @@ namespace Unity.VisualScripting.Generated.Aot {
             var temp1 = unused0 == unused1;
 
             // the type does not have static constructor, so unable to generate static constructor invocation
-            var temp2 = new StaticFunctionInvoker<UnityObject, UnityObject, bool>((System.Reflection.MethodInfo) null);
-            temp2.Invoke((object) null, unused0, unused1);
+            var temp2 = new StaticFunctionInvoker<UnityObject, UnityObject, bool>(null);
+            temp2.Invoke(null, unused0, unused1);
             temp2.Invoke(null);
         }
 
@@ -557,8 +557,8 @@ namespace Unity.VisualScripting.Generated.Aot {
             var temp1 = unused0 != unused1;
 
             // the type does not have static constructor, so unable to generate static constructor invocation
-            var temp2 = new StaticFunctionInvoker<UnityObject, UnityObject, bool>((System.Reflection.MethodInfo) null);
-            temp2.Invoke((object) null, unused0, unused1);
+            var temp2 = new StaticFunctionInvoker<UnityObject, UnityObject, bool>(null);
+            temp2.Invoke(null, unused0, unused1);
             temp2.Invoke(null);
         }
 
@@ -573,8 +573,8 @@ namespace Unity.VisualScripting.Generated.Aot {
             var temp1 = (bool) unused0;
 
             // the type does not have static constructor, so unable to generate static constructor invocation
-            var temp2 = new StaticFunctionInvoker<UnityObject, bool>((System.Reflection.MethodInfo) null);
-            temp2.Invoke((object) null, unused0);
+            var temp2 = new StaticFunctionInvoker<UnityObject, bool>(null);
+            temp2.Invoke(null, unused0);
             temp2.Invoke(null);
         }
 
@@ -586,8 +586,8 @@ namespace Unity.VisualScripting.Generated.Aot {
             var temp1 = unused0 == unused1;
 
             // the type does not have static constructor, so unable to generate static constructor invocation
-            var temp2 = new StaticFunctionInvoker<UnityObject, UnityObject, bool>((System.Reflection.MethodInfo) null);
-            temp2.Invoke((object) null, unused0, unused1);
+            var temp2 = new StaticFunctionInvoker<UnityObject, UnityObject, bool>(null);
+            temp2.Invoke(null, unused0, unused1);
             temp2.Invoke(null);
         }
 
@@ -599,8 +599,8 @@ namespace Unity.VisualScripting.Generated.Aot {
             var temp1 = unused0 != unused1;
 
             // the type does not have static constructor, so unable to generate static constructor invocation
-            var temp2 = new StaticFunctionInvoker<UnityObject, UnityObject, bool>((System.Reflection.MethodInfo) null);
-            temp2.Invoke((object) null, unused0, unused1);
+            var temp2 = new StaticFunctionInvoker<UnityObject, UnityObject, bool>(null);
+            temp2.Invoke(null, unused0, unused1);
             temp2.Invoke(null);
         }
 
@@ -615,8 +615,8 @@ namespace Unity.VisualScripting.Generated.Aot {
             var temp1 = (bool) unused0;
 
             // the type does not have static constructor, so unable to generate static constructor invocation
-            var temp2 = new StaticFunctionInvoker<UnityObject, bool>((System.Reflection.MethodInfo) null);
-            temp2.Invoke((object) null, unused0);
+            var temp2 = new StaticFunctionInvoker<UnityObject, bool>(null);
+            temp2.Invoke(null, unused0);
             temp2.Invoke(null);
         }
 
@@ -628,8 +628,8 @@ namespace Unity.VisualScripting.Generated.Aot {
             var temp1 = unused0 == unused1;
 
             // the type does not have static constructor, so unable to generate static constructor invocation
-            var temp2 = new StaticFunctionInvoker<UnityObject, UnityObject, bool>((System.Reflection.MethodInfo) null);
-            temp2.Invoke((object) null, unused0, unused1);
+            var temp2 = new StaticFunctionInvoker<UnityObject, UnityObject, bool>(null);
+            temp2.Invoke(null, unused0, unused1);
             temp2.Invoke(null);
         }
 
@@ -641,8 +641,8 @@ namespace Unity.VisualScripting.Generated.Aot {
             var temp1 = unused0 != unused1;
 
             // the type does not have static constructor, so unable to generate static constructor invocation
-            var temp2 = new StaticFunctionInvoker<UnityObject, UnityObject, bool>((System.Reflection.MethodInfo) null);
-            temp2.Invoke((object) null, unused0, unused1);
+            var temp2 = new StaticFunctionInvoker<UnityObject, UnityObject, bool>(null);
+            temp2.Invoke(null, unused0, unused1);
             temp2.Invoke(null);
         }
 
@@ -656,8 +656,8 @@ namespace Unity.VisualScripting.Generated.Aot {
             var temp1 = (bool) unused0;
 
             // the type does not have static constructor, so unable to generate static constructor invocation
-            var temp2 = new StaticFunctionInvoker<UnityObject, bool>((System.Reflection.MethodInfo) null);
-            temp2.Invoke((object) null, unused0);
+            var temp2 = new StaticFunctionInvoker<UnityObject, bool>(null);
+            temp2.Invoke(null, unused0);
             temp2.Invoke(null);
         }
 
@@ -669,8 +669,8 @@ namespace Unity.VisualScripting.Generated.Aot {
             var temp1 = unused0 == unused1;
 
             // the type does not have static constructor, so unable to generate static constructor invocation
-            var temp2 = new StaticFunctionInvoker<UnityObject, UnityObject, bool>((System.Reflection.MethodInfo) null);
-            temp2.Invoke((object) null, unused0, unused1);
+            var temp2 = new StaticFunctionInvoker<UnityObject, UnityObject, bool>(null);
+            temp2.Invoke(null, unused0, unused1);
             temp2.Invoke(null);
         }
 
@@ -682,8 +682,8 @@ namespace Unity.VisualScripting.Generated.Aot {
             var temp1 = unused0 != unused1;
 
             // the type does not have static constructor, so unable to generate static constructor invocation
-            var temp2 = new StaticFunctionInvoker<UnityObject, UnityObject, bool>((System.Reflection.MethodInfo) null);
-            temp2.Invoke((object) null, unused0, unused1);
+            var temp2 = new StaticFunctionInvoker<UnityObject, UnityObject, bool>(null);
+            temp2.Invoke(null, unused0, unused1);
             temp2.Invoke(null);
         }
 
@@ -698,8 +698,8 @@ namespace Unity.VisualScripting.Generated.Aot {
             var temp1 = (bool) unused0;
 
             // the type does not have static constructor, so unable to generate static constructor invocation
-            var temp2 = new StaticFunctionInvoker<UnityObject, bool>((System.Reflection.MethodInfo) null);
-            temp2.Invoke((object) null, unused0);
+            var temp2 = new StaticFunctionInvoker<UnityObject, bool>(null);
+            temp2.Invoke(null, unused0);
             temp2.Invoke(null);
         }
 
@@ -711,8 +711,8 @@ namespace Unity.VisualScripting.Generated.Aot {
             var temp1 = unused0 == unused1;
 
             // the type does not have static constructor, so unable to generate static constructor invocation
-            var temp2 = new StaticFunctionInvoker<UnityObject, UnityObject, bool>((System.Reflection.MethodInfo) null);
-            temp2.Invoke((object) null, unused0, unused1);
+            var temp2 = new StaticFunctionInvoker<UnityObject, UnityObject, bool>(null);
+            temp2.Invoke(null, unused0, unused1);
             temp2.Invoke(null);
         }
 
@@ -724,8 +724,8 @@ namespace Unity.VisualScripting.Generated.Aot {
             var temp1 = unused0 != unused1;
 
             // the type does not have static constructor, so unable to generate static constructor invocation
-            var temp2 = new StaticFunctionInvoker<UnityObject, UnityObject, bool>((System.Reflection.MethodInfo) null);
-            temp2.Invoke((object) null, unused0, unused1);
+            var temp2 = new StaticFunctionInvoker<UnityObject, UnityObject, bool>(null);
+            temp2.Invoke(null, unused0, unused1);
             temp2.Invoke(null);
         }
 
@@ -739,8 +739,8 @@ namespace Unity.VisualScripting.Generated.Aot {
             var temp1 = (bool) unused0;
 
             // the type does not have static constructor, so unable to generate static constructor invocation
-            var temp2 = new StaticFunctionInvoker<UnityObject, bool>((System.Reflection.MethodInfo) null);
-            temp2.Invoke((object) null, unused0);
+            var temp2 = new StaticFunctionInvoker<UnityObject, bool>(null);
+            temp2.Invoke(null, unused0);
             temp2.Invoke(null);
         }
 
@@ -752,8 +752,8 @@ namespace Unity.VisualScripting.Generated.Aot {
             var temp1 = unused0 == unused1;
 
             // the type does not have static constructor, so unable to generate static constructor invocation
-            var temp2 = new StaticFunctionInvoker<UnityObject, UnityObject, bool>((System.Reflection.MethodInfo) null);
-            temp2.Invoke((object) null, unused0, unused1);
+            var temp2 = new StaticFunctionInvoker<UnityObject, UnityObject, bool>(null);
+            temp2.Invoke(null, unused0, unused1);
             temp2.Invoke(null);
         }
 
@@ -765,8 +765,8 @@ namespace Unity.VisualScripting.Generated.Aot {
             var temp1 = unused0 != unused1;
 
             // the type does not have static constructor, so unable to generate static constructor invocation
-            var temp2 = new StaticFunctionInvoker<UnityObject, UnityObject, bool>((System.Reflection.MethodInfo) null);
-            temp2.Invoke((object) null, unused0, unused1);
+            var temp2 = new StaticFunctionInvoker<UnityObject, UnityObject, bool>(null);
+            temp2.Invoke(null, unused0, unused1);
             temp2.Invoke(null);
         }
 
@@ -781,8 +781,8 @@ namespace Unity.VisualScripting.Generated.Aot {
             var temp1 = (bool) unused0;
 
             // the type does not have static constructor, so unable to generate static constructor invocation
-            var temp2 = new StaticFunctionInvoker<UnityObject, bool>((System.Reflection.MethodInfo) null);
-            temp2.Invoke((object) null, unused0);
+            var temp2 = new StaticFunctionInvoker<UnityObject, bool>(null);
+            temp2.Invoke(null, unused0);
             temp2.Invoke(null);
         }
 
@@ -794,8 +794,8 @@ namespace Unity.VisualScripting.Generated.Aot {
             var temp1 = unused0 == unused1;
 
             // the type does not have static constructor, so unable to generate static constructor invocation
-            var temp2 = new StaticFunctionInvoker<UnityObject, UnityObject, bool>((System.Reflection.MethodInfo) null);
-            temp2.Invoke((object) null, unused0, unused1);
+            var temp2 = new StaticFunctionInvoker<UnityObject, UnityObject, bool>(null);
+            temp2.Invoke(null, unused0, unused1);
             temp2.Invoke(null);
         }
 
@@ -807,8 +807,8 @@ namespace Unity.VisualScripting.Generated.Aot {
             var temp1 = unused0 != unused1;
 
             // the type does not have static constructor, so unable to generate static constructor invocation
-            var temp2 = new StaticFunctionInvoker<UnityObject, UnityObject, bool>((System.Reflection.MethodInfo) null);
-            temp2.Invoke((object) null, unused0, unused1);
+            var temp2 = new StaticFunctionInvoker<UnityObject, UnityObject, bool>(null);
+            temp2.Invoke(null, unused0, unused1);
             temp2.Invoke(null);
         }
 
@@ -823,8 +823,8 @@ namespace Unity.VisualScripting.Generated.Aot {
             var temp1 = (bool) unused0;
 
             // the type does not have static constructor, so unable to generate static constructor invocation
-            var temp2 = new StaticFunctionInvoker<UnityObject, bool>((System.Reflection.MethodInfo) null);
-            temp2.Invoke((object) null, unused0);
+            var temp2 = new StaticFunctionInvoker<UnityObject, bool>(null);
+            temp2.Invoke(null, unused0);
             temp2.Invoke(null);
         }
 
@@ -836,8 +836,8 @@ namespace Unity.VisualScripting.Generated.Aot {
             var temp1 = unused0 == unused1;
 
             // the type does not have static constructor, so unable to generate static constructor invocation
-            var temp2 = new StaticFunctionInvoker<UnityObject, UnityObject, bool>((System.Reflection.MethodInfo) null);
-            temp2.Invoke((object) null, unused0, unused1);
+            var temp2 = new StaticFunctionInvoker<UnityObject, UnityObject, bool>(null);
+            temp2.Invoke(null, unused0, unused1);
             temp2.Invoke(null);
         }
     }
